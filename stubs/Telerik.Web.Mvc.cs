@@ -15,9 +15,9 @@ namespace Telerik.Web.Mvc
             Total = data.Cast<object>().Count();
         }
 
-        public IEnumerable Data { get; set; }
+        public IEnumerable Data { get; private set; }
 
-        public int Total { get; set; }
+        public int Total { get; private set; }
     }
 
     /// <summary>On an Ajax request, sends a view result's GridModel back as JSON instead of a view.</summary>
