@@ -9,3 +9,5 @@ src/bin/Telerik.Web.Mvc.dll: stubs/Telerik.Web.Mvc.cs
 
 test: src/bin/MvcTest1.dll
 	tests/run
+
+.PHONY: test
